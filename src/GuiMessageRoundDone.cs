@@ -1,0 +1,9 @@
+using UnityEngine;
+
+class GuiMessageRoundDone
+{
+	/// <summary>
+	/// Shares its position with GuiMessageHajime.
+	/// </summary>
+	public static GuiElementData Data = new GuiElementData(0.5f, 0.508f, -1, 0.118f, 000, 246, 360, 072, null, new Vector2(0.5f, 0));
+}
