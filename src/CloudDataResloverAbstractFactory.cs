@@ -1,0 +1,7 @@
+static class CloudDataResloverAbstractFactory
+{
+	public static CloudDataReslover Get()
+	{
+		return new CloudDataReslover(RemoteServiceAbstractfactory.GetService());
+	}
+}
