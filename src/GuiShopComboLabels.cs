@@ -21,11 +21,11 @@ static class GuiShopComboLabels
 		{
 			float[] left = { 0.166f, 0.532f, 0.166f, 0.532f, 0.166f, 0.532f, 0.166f, 0.532f };
 			float[] bottom = { 0.766f, 0.766f, 0.560f, 0.560f, 0.420f, 0.420f, 0.280f, 0.280f };
-			int[] uvWidth = { 348, 348, 001, 001, 001, 001, 001, 001 };
+			int[] uvLeft = { 348, 348, 001, 001, 001, 001, 001, 001 };
 			int[] uvTop = { 956, 984, 634, 754, 724, 694, 664, 784 };
 	
 			m_ComboLabels = new GuiElementData[left.Length];
-			for (int i = 0; i < m_ComboLabels.Length; i++) m_ComboLabels[i] = new GuiElementData(left[i], bottom[i], -1, 0.04f, uvWidth[i], uvTop[i], 248, 030);
+			for (int i = 0; i < m_ComboLabels.Length; i++) m_ComboLabels[i] = new GuiElementData(left[i], bottom[i], -1, 0.04f, uvLeft[i], uvTop[i], 248, 030);
 		}
 
 		return m_ComboLabels[index];
