@@ -16,7 +16,7 @@ public class GameAchievements : MonoBehaviour
                 // gives 25 / 50 * 100 = 50 percent. Past the maximum nothing is reported, and the
                 // stored value stays at 100.
                 ReportAchievement(E_AchievementID.SAM2_BARRELS,
-                                  ((_Barrels / MaxBarrels) * MaxCriticals));
+                                  ((_Barrels / MaxBarrels) * MaxProgress));
             }
         }
     }
@@ -30,7 +30,7 @@ public class GameAchievements : MonoBehaviour
             if (_Knockdowns <= MaxKnockdowns)
             {
                 ReportAchievement(E_AchievementID.SAM2_KNOCKDOWN,
-                                  ((_Knockdowns / MaxKnockdowns) * MaxCriticals));
+                                  ((_Knockdowns / MaxKnockdowns) * MaxProgress));
             }
         }
     }
@@ -44,7 +44,7 @@ public class GameAchievements : MonoBehaviour
             if (_Criticals <= MaxCriticals)
             {
                 ReportAchievement(E_AchievementID.SAM2_CRITICAL,
-                                  ((_Criticals / MaxCriticals) * MaxCriticals));
+                                  ((_Criticals / MaxCriticals) * MaxProgress));
             }
         }
     }
@@ -70,6 +70,7 @@ public class GameAchievements : MonoBehaviour
     private const float MaxKnockdowns = 50.0f;
     private const float MaxBarrels = 50.0f;
     private const float MaxCriticals = 100.0f;
+    private const float MaxProgress = 100.0f;
 
     private int _Criticals = 0;
     private int _Knockdowns = 0;
@@ -87,7 +88,7 @@ public class GameAchievements : MonoBehaviour
         m_Achievements[(int)achievementID] = progress;
         // Progress is kept locally on a 0 to 100 scale and sent to the platform as a 0 to 1
         // fraction.
-        Achievements.SetAchievementProgress(achievementID, progress / MaxCriticals);
+        Achievements.SetAchievementProgress(achievementID, progress / MaxProgress);
         Achievements.UploadAchievements(true, false);
         SaveLocalAchievements();
     }
@@ -117,7 +118,7 @@ public class GameAchievements : MonoBehaviour
             // Zero entries are skipped, so only achievements with some progress are sent again.
             if (m_Achievements[i] > 0)
             {
-                Achievements.SetAchievementProgress((E_AchievementID)i, m_Achievements[i] / MaxCriticals);
+                Achievements.SetAchievementProgress((E_AchievementID)i, m_Achievements[i] / MaxProgress);
             }
         }
         Achievements.UploadAchievements(true, false);
